@@ -4,10 +4,5 @@ namespace CopyDirectories.My
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     internal partial class MyComputer : Microsoft.VisualBasic.Devices.Computer
     {
-        [System.Diagnostics.DebuggerHidden()]
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public MyComputer() : base()
-        {
-        }
     }
 }
