@@ -38,6 +38,13 @@ namespace CopyDirectories
             int iCount = 0;
             // Re-read on every click, so a path typed by hand after browsing is the one used.
             strSrcHead = TxtDirectory.Text;
+            if (!FileProcess.CheckFolder(strSrcHead))
+            {
+                MessageBox.Show("The directory does not exist.", Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+            // The full path without a closing separator, in the form that the listed subfolders take.
+            strSrcHead = System.IO.Path.GetFullPath(strSrcHead).TrimEnd(System.IO.Path.DirectorySeparatorChar);
             //strSrcHead为源目录的完整路径
             strDestHead = strSrcHead + "_Bak";
             //strDestHead为目的目录的完整路径

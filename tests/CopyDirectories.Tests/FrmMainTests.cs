@@ -150,14 +150,24 @@ namespace CopyDirectories.Tests
             Assert.True(Directory.Exists(Path.Combine(backup, "D")));
             Assert.Equal(4, Directory.GetDirectories(backup, "*", SearchOption.AllDirectories).Length);
             Assert.Empty(Directory.GetFiles(backup, "*", SearchOption.AllDirectories));
+
+            // A closing separator typed by hand gives the same sibling folder.
+            Directory.Delete(backup, true);
+            using (FrmMain form = ShowForm(folder + Path.DirectorySeparatorChar))
+            {
+                ClickCopy(form);
+            }
+            Assert.True(Directory.Exists(Path.Combine(backup, "A", "B", "C")));
         }
 
         [Fact]
-        public void CopyOfFolderWithoutSubFoldersSaysSoAndCreatesNothing()
+        public void CopyOfFolderWithoutSubFoldersOrOfMissingFolderSaysSoAndCreatesNothing()
         {
             using (FrmMain form = ShowForm(folder))
             {
                 Assert.Contains("There is no sub directory.", ClickCopy(form));
+                form.TxtDirectory.Text = Path.Combine(folder, "Missing");
+                Assert.Contains("The directory does not exist.", ClickCopy(form));
             }
             Assert.False(Directory.Exists(folder + "_Bak"));
         }
