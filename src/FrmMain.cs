@@ -58,8 +58,7 @@ namespace CopyDirectories
 
             //遍历所有子目录
 
-            int loopTo = strSubDirs.Length - 1;
-            for (int i = 0; i <= loopTo; i++)
+            for (int i = 0; i < strSubDirs.Length; i++)
             {
                 //判断子目录是否有效
                 if (!Information.IsNothing(strSubDirs[i]))
@@ -67,7 +66,7 @@ namespace CopyDirectories
                     // Folders that already exist are left as they are but are still counted below.
                     FileProcess.CheckCreateFolder(GetNewDirectory(strSubDirs[i]));
                     //创建子目录
-                    iCount = (iCount + 1);
+                    iCount = iCount + 1;
                 }
             }
 
