@@ -14,7 +14,7 @@ namespace CopyDirectories
         public static string ReadTxtFile(string strPath)
         {
             //先判断文件是否存在
-            if ((!My.MyProject.Computer.FileSystem.FileExists(strPath))
+            if (!My.MyProject.Computer.FileSystem.FileExists(strPath)
                 || Operators.CompareString(strPath, "", false) == 0)
             {
                 // Missing files, empty paths and null paths (CompareString treats null as empty)
@@ -30,8 +30,8 @@ namespace CopyDirectories
         public static int WriteStringToTxt(string strSource, string strPath)
         {
             //参数不为空
-            if ((Operators.CompareString(strSource, "", false) == 0)
-                || (Operators.CompareString(strPath, "", false) == 0))
+            if (Operators.CompareString(strSource, "", false) == 0
+                || Operators.CompareString(strPath, "", false) == 0)
             {
                 // Nothing is written when the text or the path is empty or null.
                 return FILE_ERROR;
@@ -66,7 +66,7 @@ namespace CopyDirectories
         //参数说明: 目录路径
         public static void CheckCreateFolder(string strPath)
         {
-            if (!(CheckFolder(strPath)))
+            if (!CheckFolder(strPath))
             {
                 // Missing parent folders are created along the way as well.
                 My.MyProject.Computer.FileSystem.CreateDirectory(strPath);
@@ -84,16 +84,13 @@ namespace CopyDirectories
         //参数说明: 当前目录路径
         public static string[] GetSubDirectories(string strCurrent)
         {
-            System.Collections.ObjectModel.ReadOnlyCollection<string> objDirs =
-                default(System.Collections.ObjectModel.ReadOnlyCollection<string>);
-            int iDirs = 0;
             int i = 0;
 
             // Lists every nested folder at any depth as a full path, not only direct children.
-            objDirs =
+            System.Collections.ObjectModel.ReadOnlyCollection<string> objDirs =
                 My.MyProject.Computer.FileSystem.GetDirectories(strCurrent,
                 Microsoft.VisualBasic.FileIO.SearchOption.SearchAllSubDirectories);
-            iDirs = objDirs.Count;
+            int iDirs = objDirs.Count;
             if (iDirs == 0)
             {
                 // Returns null rather than an empty array when there are no subfolders, so callers
@@ -107,7 +104,7 @@ namespace CopyDirectories
             foreach (string strDir in objDirs)
             {
                 strSubDirs[i] = strDir;
-                i = (i + 1);
+                i = i + 1;
             }
 
             return strSubDirs;
